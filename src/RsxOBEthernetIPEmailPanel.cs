@@ -110,10 +110,10 @@ namespace RsxOBEthernetIPPanel
       /// </summary>
       private void enableWebEmail_CheckedChanged(object sender, EventArgs e)
       {
-         BitVector32 stterings = new BitVector32();
-         stterings[ENABLE_WEB_MASK]= this.chkEnableWeb.Checked;
-         stterings[ENABLE_EMAIL_MASK]= this.chkEnableEmail.Checked;
-         this.ChangeModelData(enableWebEmail, stterings.Data);
+         BitVector32 settings = new BitVector32();
+         settings[ENABLE_WEB_MASK]= this.chkEnableWeb.Checked;
+         settings[ENABLE_EMAIL_MASK]= this.chkEnableEmail.Checked;
+         this.ChangeModelData(enableWebEmail, settings.Data);
       }
 
       /// <summary>
@@ -121,12 +121,12 @@ namespace RsxOBEthernetIPPanel
       /// </summary>
       private void emailSetting_CheckedChanged(object sender, EventArgs e)
       {
-         BitVector32 emailSetttings = new BitVector32();
-         emailSetttings[FAULT_MASK] = this.chkFault.Checked;
-         emailSetttings[WARNING_MASK] = this.chkWarning.Checked;
-         emailSetttings[EVENT_MASK] = this.chkEvent.Checked;
-         emailSetttings[CARD_MASK] = this.chkCard.Checked;
-         this.ChangeModelData(emailSetting, emailSetttings.Data);
+         BitVector32 emailSettings = new BitVector32();
+         emailSettings[FAULT_MASK] = this.chkFault.Checked;
+         emailSettings[WARNING_MASK] = this.chkWarning.Checked;
+         emailSettings[EVENT_MASK] = this.chkEvent.Checked;
+         emailSettings[CARD_MASK] = this.chkCard.Checked;
+         this.ChangeModelData(emailSetting, emailSettings.Data);
       }
       #endregion
 
